@@ -1,0 +1,22 @@
+using System.Collections.Generic;
+
+namespace Renritec.Core
+{
+	/// <summary>
+	/// Organizational configuration an app reads: service keys, base API URL, icon and theme
+	/// </summary>
+	public interface IConfig
+	{
+		string BranchKey { get; }
+		string AppIconName { get; }
+		string BaseApiUrl { get; }
+		string ApiKey { get; }
+		string UrbanAirshipDevKey { get; }
+		string UrbanAirshipDevSecret { get; }
+		string UrbanAirshipProdKey { get; }
+		string UrbanAirshipProdSecret { get; }
+		string Theme { get; }
+		bool HideExplore { get; }
+		IDictionary<string, object> ThemeOverrides { get; }
+	}
+}
